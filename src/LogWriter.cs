@@ -23,7 +23,7 @@ public sealed class LogWriter
 		try
 		{
 			// True when the file already existed, so the header is written only once per file.
-			bool flag = false;
+			bool fileExisted = false;
 			// One timestamp is taken so the file name, header and entry stamp agree.
 			DateTime now = DateTime.Now;
 			string logFilePath = _path + StringDecoder.bai(2050203688) + now.ToString(StringDecoder.bai(2050203677)) + StringDecoder.bai(2050203660);
@@ -34,13 +34,13 @@ public sealed class LogWriter
 			}
 			else
 			{
-				flag = true;
+				fileExisted = true;
 				fileStream = new FileStream(logFilePath, FileMode.Append);
 			}
 			// Disposing the writer also closes the file stream.
 			using (StreamWriter streamWriter = new StreamWriter(fileStream))
 			{
-				if (!flag)
+				if (!fileExisted)
 				{
 					streamWriter.Write(StringDecoder.bai(2050204145));
 					streamWriter.WriteLine(now.ToString(StringDecoder.bai(2050204140)));
