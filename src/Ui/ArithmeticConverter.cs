@@ -40,8 +40,8 @@ namespace Ui
 			{
 				// Invariant culture makes a string parameter such as "1.5" parse the same on every
 				// system locale.
-				double left = System.Convert.ToDouble(value, System.Globalization.CultureInfo.InvariantCulture);
-				double right = System.Convert.ToDouble(parameter, System.Globalization.CultureInfo.InvariantCulture);
+				double left = System.Convert.ToDouble(value, CultureInfo.InvariantCulture);
+				double right = System.Convert.ToDouble(parameter, CultureInfo.InvariantCulture);
 				switch (operation)
 				{
 				case ArithmeticOperation.Add:
