@@ -12,7 +12,7 @@ namespace Ui
 		/// <summary>
 		/// Identifies the <see cref="P:Ui.EpgPanel.EpgSource" /> dependency property.
 		/// </summary>
-		public static readonly DependencyProperty EpgSourceProperty = DependencyProperty.Register(StringDecoder.bai(2050197794), typeof(MagEpgItem), typeof(EpgPanel), new PropertyMetadata(default(PropertyChangedCallback)));
+		public static readonly DependencyProperty EpgSourceProperty = DependencyProperty.Register(StringDecoder.bai(2050197794), typeof(MagEpgItem), typeof(EpgPanel), new PropertyMetadata(null));
 
 		/// <summary>
 		/// Identifies the <see cref="P:Ui.EpgPanel.EpgFontSize" /> dependency property.
