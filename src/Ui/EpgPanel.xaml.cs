@@ -10,12 +10,12 @@ namespace Ui
 	public sealed partial class EpgPanel : UserControl
 	{
 		/// <summary>
-		/// Identifies the <see cref="P:Ui.EpgPanel.EpgSource" /> dependency property.
+		/// Identifies the <see cref="EpgSource" /> dependency property.
 		/// </summary>
 		public static readonly DependencyProperty EpgSourceProperty = DependencyProperty.Register(StringDecoder.bai(2050197794), typeof(MagEpgItem), typeof(EpgPanel), new PropertyMetadata(null));
 
 		/// <summary>
-		/// Identifies the <see cref="P:Ui.EpgPanel.EpgFontSize" /> dependency property.
+		/// Identifies the <see cref="EpgFontSize" /> dependency property.
 		/// </summary>
 		public static readonly DependencyProperty EpgFontSizeProperty = DependencyProperty.Register(StringDecoder.bai(2050197778), typeof(double), typeof(EpgPanel), new PropertyMetadata(18.0));
 
@@ -52,7 +52,7 @@ namespace Ui
 		}
 
 		/// <summary>
-		/// Initializes a new instance of the <see cref="T:Ui.EpgPanel" /> class.
+		/// Initializes a new instance of the <see cref="EpgPanel" /> class.
 		/// </summary>
 		public EpgPanel()
 		{
